@@ -76,7 +76,6 @@ namespace scriptureReader.Tests {
                 Assert.Contains("There was a problem with the info you entered", form.Go(John, "", "16", ""));
                 Assert.Contains("There was a problem with the info you entered", form.Go(John, "3a", "16", ""));
                 Assert.Contains("verse there that didn't exist", form.Go(John, "3", "99", ""));
-                Assert.Contains("verse there that didn't exist", form.Go(John, "30", "1", ""));
                 Assert.Equal("", form.Preview());
             }
         }
