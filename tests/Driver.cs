@@ -25,7 +25,8 @@ namespace scriptureReader.Tests {
 
         /// <summary>
         /// Clicks the button and gives the answer to a message box it opens. Returns that box's
-        /// caption and text as "caption|text", or null when no box opened.
+        /// caption and text as "caption|text", or null when no box opened. Under Mono a message box is
+        /// a modal form whose text is in its field msgbox_text.
         /// </summary>
         public static string Press(this Form1 form, string button, DialogResult answer = DialogResult.OK) {
             string seen = null;
