@@ -145,8 +145,8 @@ namespace scriptureReader {
                                 // Reaching end of stream here also throws NullReferenceException.
                                 textLine = reader.ReadLine().Trim();
 
-                                //// Same job (ends at the end of the chapter) but when the user doesn't specify an end verse
-                                if (endVerse.Text == "" && blnVerse) {
+                                //// Same job (ends at the end of the chapter) when the user doesn't specify an end verse or gives one past the chapter's last verse
+                                if (blnVerse) {
                                     // Compares the "NN:CCC" of the next verse with the requested
                                     // chapter. A change means the chapter has ended.
                                     if (textLine.Substring(0, 6) != bookInput.Text.Substring(0, 3) + chapter) {

@@ -47,7 +47,7 @@ namespace scriptureReader.Tests {
         }
 
         [Fact]
-        public void GoWithoutEndVerseStopsAtTheEndOfTheChapterAndOfTheBook() {
+        public void GoStopsAtTheEndOfTheChapterAndOfTheBook() {
             using (Form1 form = Driver.Open()) {
                 form.Go(John, "3", "35", "");
                 Assert.StartsWith("35 The Father loveth the Son", form.Preview());
@@ -57,6 +57,11 @@ namespace scriptureReader.Tests {
                 Assert.Null(form.Go(Revelation, "22", "20", ""));
                 Assert.StartsWith("20 He which testifieth", form.Preview());
                 Assert.EndsWith("be with you all. Amen. \n\n", form.Preview());
+
+                string end = form.Preview();
+                form.Control<RichTextBox>("_displayBox").Text = "";
+                Assert.Null(form.Go(Revelation, "22", "20", "25"));
+                Assert.Equal(end, form.Preview());
             }
         }
 
