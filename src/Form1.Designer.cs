@@ -18,8 +18,7 @@ namespace scriptureReader {
         private System.Windows.Forms.Button helpBtn;
         private System.Windows.Forms.Label startVerseLbl;
         private System.Windows.Forms.Label chapterLbl;
-        private System.Windows.Forms.TextBox displayBox;
-        private System.Windows.Forms.RichTextBox _displayBox;
+        private System.Windows.Forms.RichTextBox displayBox;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.RichTextBox output;
         private System.Windows.Forms.PictureBox line;
@@ -61,7 +60,7 @@ namespace scriptureReader {
             this.logo = new System.Windows.Forms.PictureBox();
             this.white = new System.Windows.Forms.PictureBox();
             this.chapterDisplay = new System.Windows.Forms.Label();
-            this._displayBox = new System.Windows.Forms.RichTextBox();
+            this.displayBox = new System.Windows.Forms.RichTextBox();
             this.logo2 = new System.Windows.Forms.PictureBox();
             this.sendBtn = new System.Windows.Forms.Button();
             this.cleanDisplay = new System.Windows.Forms.Label();
@@ -170,19 +169,19 @@ namespace scriptureReader {
             this.chapterDisplay.MouseEnter += new System.EventHandler(this.hideMouse);
             this.chapterDisplay.MouseLeave += new System.EventHandler(this.showMouse);
             // 
-            // _displayBox
+            // displayBox
             // 
-            this._displayBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this._displayBox.Cursor = System.Windows.Forms.Cursors.Arrow;
-            this._displayBox.Font = new System.Drawing.Font("Verdana", 18F);
-            this._displayBox.Location = new System.Drawing.Point(660, 53);
-            this._displayBox.Name = "_displayBox";
-            this._displayBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this._displayBox.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.ForcedVertical;
-            this._displayBox.Size = new System.Drawing.Size(616, 656);
-            this._displayBox.TabIndex = 5;
-            this._displayBox.Text = "";
-            this._displayBox.Visible = false;
+            this.displayBox.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.displayBox.Cursor = System.Windows.Forms.Cursors.Arrow;
+            this.displayBox.Font = new System.Drawing.Font("Verdana", 18F);
+            this.displayBox.Location = new System.Drawing.Point(660, 53);
+            this.displayBox.Name = "displayBox";
+            this.displayBox.RightToLeft = System.Windows.Forms.RightToLeft.No;
+            this.displayBox.ScrollBars = System.Windows.Forms.RichTextBoxScrollBars.ForcedVertical;
+            this.displayBox.Size = new System.Drawing.Size(616, 656);
+            this.displayBox.TabIndex = 5;
+            this.displayBox.Text = "";
+            this.displayBox.Visible = false;
             // 
             // logo2
             // 
@@ -344,7 +343,7 @@ namespace scriptureReader {
             this.Controls.Add(this.helpBtn);
             this.Controls.Add(this.clearBtn);
             this.Controls.Add(this.exitBtn);
-            this.Controls.Add(this._displayBox);
+            this.Controls.Add(this.displayBox);
             this.Controls.Add(this.sendBtn);
             this.Controls.Add(this.verseInput);
             this.Controls.Add(this.bookInput);

@@ -122,7 +122,7 @@ namespace scriptureReader {
                                     blnInnerEnd = true;
 
                                     //// writes the buffer to the display pane
-                                    _displayBox.Text = _displayBox.Text + buffer + "\n\n";
+                                    displayBox.Text = displayBox.Text + buffer + "\n\n";
                                     buffer = "";
 
                                     //// Breaks from the loop by counting how many verses have been written and if it has got to the number the user specified, breaks the loop
@@ -159,7 +159,7 @@ namespace scriptureReader {
                     // These are shown only after a full read. On any exception they keep their
                     // prior visibility.
                     chapterDisplay.Visible = true;
-                    _displayBox.Visible = true;
+                    displayBox.Visible = true;
 
                     //// Catches errors if an invalid verse or chapter is entered
                 } catch (System.NullReferenceException d) {
@@ -178,7 +178,7 @@ namespace scriptureReader {
         /// </summary>
         private void sendBtn_Click(object sender, EventArgs e) {
             //// Send to preview pane
-            output.Text = _displayBox.Text;
+            output.Text = displayBox.Text;
 
             //// Send the chapter if the appropriate box is checked
             if (sendChapter.Checked) {
@@ -205,13 +205,13 @@ namespace scriptureReader {
             // Yes clears the preview, the audience pane and the heading. No clears only the
             // preview. Cancel changes nothing.
             if (clear == DialogResult.Yes) {
-                _displayBox.Text = "";
+                displayBox.Text = "";
                 output.Text = "";
                 chapterDisplay.Text = "";
             }
 
             if (clear == DialogResult.No) {
-                _displayBox.Text = "";
+                displayBox.Text = "";
             }
         }
         private void helpBtn_Click(object sender, EventArgs e) {

@@ -54,7 +54,7 @@ namespace scriptureReader.Tests {
         }
 
         public static string Preview(this Form1 form) {
-            return form.Control<RichTextBox>("_displayBox").Text;
+            return form.Control<RichTextBox>("displayBox").Text;
         }
     }
 }

@@ -53,13 +53,13 @@ namespace scriptureReader.Tests {
                 Assert.StartsWith("35 The Father loveth the Son", form.Preview());
                 Assert.EndsWith("abideth on him. \n\n", form.Preview());
 
-                form.Control<RichTextBox>("_displayBox").Text = "";
+                form.Control<RichTextBox>("displayBox").Text = "";
                 Assert.Null(form.Go(Revelation, "22", "20", ""));
                 Assert.StartsWith("20 He which testifieth", form.Preview());
                 Assert.EndsWith("be with you all. Amen. \n\n", form.Preview());
 
                 string end = form.Preview();
-                form.Control<RichTextBox>("_displayBox").Text = "";
+                form.Control<RichTextBox>("displayBox").Text = "";
                 Assert.Null(form.Go(Revelation, "22", "20", "25"));
                 Assert.Equal(end, form.Preview());
             }
@@ -106,7 +106,7 @@ namespace scriptureReader.Tests {
         [Fact]
         public void ClearEmptiesAllOnYesThePreviewOnNoAndNothingOnCancel() {
             using (Form1 form = Driver.Open()) {
-                RichTextBox preview = form.Control<RichTextBox>("_displayBox");
+                RichTextBox preview = form.Control<RichTextBox>("displayBox");
                 RichTextBox audience = form.Control<RichTextBox>("output");
                 Label heading = form.Control<Label>("chapterDisplay");
                 form.Go(John, "3", "16", "16");
