@@ -40,8 +40,8 @@ namespace scriptureReader {
             String[] books = new String[] { "01: Genesis", "02: Exodus", "03: Leviticus", "04:Numbers", "05:Deuteronomy", "06:Joshua", "07:Judges", "08:Ruth", "09:1 Samuel", "10:2 Samuel", "11:1 Kings", "12:2 Kings", "13:1 Chronicles", "14:2 Chronicles", "15:Ezra", "16:Nehemiah", "17:Esther", "18:Job", "19:Psalms", "20:Proverbs", "21:Ecclesiastes", "22:Song of Solomon", "23:Isaiah", "24:Jeremiah", "25:Lamentations", "26:Ezekiel", "27:Daniel", "28:Hosea", "29:Joel", "30:Amos", "31:Obadiah", "32:Jonah", "33:Micah", "34:Nahum", "35:Habakkuk", "36:Zephaniah", "37:Haggai", "38:Zechariah", "39:Malachi", "40:Matthew", "41:Mark", "42:Luke", "43:John", "44:Acts", "45:Romans", "46:1 Corinthians", "47:2 Corinthians", "48:Galatians", "49:Ephesians", "50:Philippians", "51:Colossians", "52:1 Thessalonians", "53:2 Thessalonians", "54:1 Timothy", "55:2 Timothy", "56:Titus", "57:Philemon", "58:Hebrews", "59:James", "60:1 Peter", "61:2 Peter", "62:1 John", "63:2 John", "64:3 John", "65:Jude", "66:Revelation" };
 
             //// Writes the array into the combobox
-            foreach (String bookList in books) {
-                bookInput.Items.Add(bookList);
+            foreach (String book in books) {
+                bookInput.Items.Add(book);
             }
         }
 
@@ -72,9 +72,9 @@ namespace scriptureReader {
                     //// Sets the chapter that is going to be displayed above the passage
                     bookChapterBuffer = bookInput.Text.Substring(3) + " " + Convert.ToInt16(chapter);
 
-                    bool streamEnd = true;
+                    bool keepReading = true;
                     int verseCount = 0;
-                    bool stopStreamBeforeHandIt = false;
+                    bool startVerseFound = false;
                     String textLine = "";
                     String buffer = "";
 
@@ -87,7 +87,7 @@ namespace scriptureReader {
                     using (Stream file = thisExe.GetManifestResourceStream(filename))
                     using (StreamReader reader = new StreamReader(file)) {
                         //// Finds the place to begin writing from the text stream by reading line by line in a while not loop until the right place is found
-                        while (stopStreamBeforeHandIt == false) {
+                        while (startVerseFound == false) {
                             // ReadLine returns null at end of stream, so Trim throws
                             // NullReferenceException when the start verse is never found. The
                             // first catch reports that.
@@ -97,14 +97,14 @@ namespace scriptureReader {
                                 // "43:003:016". A line must be longer than the key to carry verse
                                 // text.
                                 if (textLine.Substring(0, 10) == bookInput.Text.Substring(0, 2) + ":" + chapter + ":" + vs) {
-                                    stopStreamBeforeHandIt = true;
+                                    startVerseFound = true;
                                 }
                             }
                         }
 
                         //// Gets all the verse text from the start verse. Means text can be condensed into prose format. Breaks at the end specified
-                        while (streamEnd) {
-                            bool blnVerse = false;
+                        while (keepReading) {
+                            bool blnVerseEnd = false;
                             bool blnInnerEnd = false;
                             while (blnInnerEnd == false) {
                                 //// If the current line is empty, then it deletes the initial verse number and the preceding 0s
@@ -131,26 +131,26 @@ namespace scriptureReader {
                                         // end below the start still yields one verse. A
                                         // non-numeric end throws a FormatException, caught below.
                                         if (verseCount >= Convert.ToInt16(endVerse.Text) - Convert.ToInt16(verseInput.Text) + 1) {
-                                            streamEnd = false;
+                                            keepReading = false;
                                         }
                                     }
                                     // Marks that the blank separator was just consumed, so the
                                     // next line read begins the following verse.
-                                    blnVerse = true;
+                                    blnVerseEnd = true;
 
                                 } else {
                                     buffer = buffer + textLine + " ";
-                                    blnVerse = false;
+                                    blnVerseEnd = false;
                                 }
                                 // Reaching end of stream here also throws NullReferenceException.
                                 textLine = reader.ReadLine().Trim();
 
                                 //// Same job (ends at the end of the chapter) when the user doesn't specify an end verse or gives one past the chapter's last verse
-                                if (blnVerse) {
+                                if (blnVerseEnd) {
                                     // Compares the "NN:CCC" of the next verse with the requested
                                     // chapter. A change means the chapter has ended.
                                     if (textLine.Substring(0, 6) != bookInput.Text.Substring(0, 3) + chapter) {
-                                        streamEnd = false;
+                                        keepReading = false;
                                     }
                                 }
                             }
@@ -162,10 +162,10 @@ namespace scriptureReader {
                     displayBox.Visible = true;
 
                     //// Catches errors if an invalid verse or chapter is entered
-                } catch (System.NullReferenceException d) {
-                    MessageBox.Show("It looks like there was a verse there that didn't exist.\n\nMore info (for nerds): " + d, "Error");
-                } catch (Exception f) {
-                    MessageBox.Show("An unknown error occurred. Please let us know\n\nMore info: " + f, "Error");
+                } catch (System.NullReferenceException ex) {
+                    MessageBox.Show("It looks like there was a verse there that didn't exist.\n\nMore info (for nerds): " + ex, "Error");
+                } catch (Exception ex) {
+                    MessageBox.Show("An unknown error occurred. Please let us know\n\nMore info: " + ex, "Error");
                 }
             } else {
                 MessageBox.Show("There was a problem with the info you entered. Please check that you didn't leave the book and chapter blank");
