@@ -1,12 +1,8 @@
 using System;
-using System.Drawing.Drawing2D;
-using System.Drawing.Text;
 using System.IO;
-using System.Drawing.Printing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using Microsoft.Win32;
 
 namespace scriptureReader {
     public partial class Form1 : Form
@@ -79,7 +75,7 @@ namespace scriptureReader {
                     String buffer = "";
 
                     //// Allows the program to read scriptures in the embedded external files that don't embed into the exe properly using another method
-                    Assembly thisExe = System.Reflection.Assembly.GetExecutingAssembly();
+                    Assembly thisExe = Assembly.GetExecutingAssembly();
                     // Single throws unless exactly one resource name ends with the book number
                     // plus ".txt".
                     String filename = thisExe.GetManifestResourceNames().Single(str => str.EndsWith(bookInput.Text.Substring(0, 2) + ".txt"));
@@ -162,7 +158,7 @@ namespace scriptureReader {
                     displayBox.Visible = true;
 
                     //// Catches errors if an invalid verse or chapter is entered
-                } catch (System.NullReferenceException ex) {
+                } catch (NullReferenceException ex) {
                     MessageBox.Show("It looks like there was a verse there that didn't exist.\n\nMore info (for nerds): " + ex, "Error");
                 } catch (Exception ex) {
                     MessageBox.Show("An unknown error occurred. Please let us know\n\nMore info: " + ex, "Error");
