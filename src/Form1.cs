@@ -221,7 +221,6 @@ namespace scriptureReader {
         /// </summary>
         private bool validInputs() {
             //// When the go button is clicked - This subroutine checks that the data inputted is valid and returns a bool as to if the inputs are correct
-            bool valid = false;
             //// Checks that the book is formatted correctly. The program compares "book:chapter:verse" to this, so if the book code is less than 4 characters long, there is an error (including ":")
             if (bookInput.Text.Length > 3) {
                 //// The first two characters of the book must be its number
@@ -244,7 +243,7 @@ namespace scriptureReader {
                     }
                 }
             }
-            return valid;
+            return false;
         }
 
         /// <summary>
